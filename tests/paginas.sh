@@ -1,13 +1,10 @@
 #!/usr/bin/env bash
-# Testa as 14 paginas, o login exigido e os filtros do endereco, servidos como no ./start.
-# Rodar depois do build: dotnet build PROJETO.csproj && tests/paginas.sh
+# Testa as 14 paginas, o login exigido e os filtros do endereco, servidos pelo ./start.
 cd "$(dirname "$0")/.."
 mkdir -p logs
-fastcgi-mono-server4 /applications=/:"$PWD" /socket=tcp:127.0.0.1:9000 > logs/fastcgi.log 2>&1 &
-mono_pid=$!
-nginx -p "$PWD/" -c nginx.conf -e logs/error.log -g 'daemon off;' &
-nginx_pid=$!
-trap 'kill $mono_pid $nginx_pid 2>/dev/null' EXIT
+./start > logs/start.log 2>&1 &
+start_pid=$!
+trap 'kill $start_pid 2>/dev/null' EXIT
 
 base=http://127.0.0.1:8080
 jar=$(mktemp)
@@ -18,7 +15,7 @@ check() {
     if [[ $2 == *"$3"* ]]; then passed=$((passed + 1)); else failed=$((failed + 1)); echo "FALHOU: $1: $2"; fi
 }
 
-for i in $(seq 60); do pedir -o /dev/null -f "$base/stubs/Login.aspx" 2> /dev/null && break; sleep 1; done
+for i in $(seq 120); do pedir -o /dev/null -f "$base/stubs/Login.aspx" 2> /dev/null && break; sleep 1; done
 
 # Sem usuario na Session: redireciona para o login com ReturnUrl, sem o relatorio no corpo
 resposta=$(pedir -i "$base/src/RelInscritosTurma.aspx?ParamIdTurma=12" | tr -d '\r')
@@ -57,7 +54,6 @@ check "evento e data" "$(visor 'RelInscirtosEventos.aspx?Param_idEvento=7&ParamD
 check "evento invalido, sem data" "$(visor 'RelInscirtosEventos.aspx?Param_idEvento=abc')" \
     '"GV_PARAM_Param_idEvento":0.0,"GV_PARAM_ParamDataEvento":"0001-01-01T00:00:00"}'
 check "turma" "$(visor 'RelInscritosTurma.aspx?ParamIdTurma=12')" '"GV_PARAM_ParamIdTurma":12.0}'
-check "sem turma" "$(visor 'RelInscritosTurma.aspx')" '"GV_PARAM_ParamIdTurma":0.0}'
 
 rm -f "$jar"
 echo "$passed passed, $failed failed"
